@@ -1,0 +1,3 @@
+// Stands in for Unity's UI text.
+namespace UnityEngine.UI;
+public class Text : MonoBehaviour { public string text; }
